@@ -231,6 +231,30 @@ namespace DynamicQuery
         /// </summary>
         private void SupplierBind()
         {
+            // Each row is a supplier name; the text chosen in cbFilter{i} is written into the SQL.
+            System.Data.DataTable dt = new System.Data.DataTable();
+            System.Data.DataColumnCollection heard = dt.Columns;
+            heard.Add("name");
+            System.Data.DataRowCollection rows = dt.Rows;
+            rows.Add("东方五金公司");
+            rows.Add("南方建材有限公司");
+            rows.Add("北方物资公司");
+            rows.Add("西部电器厂");
+            try
+            {
+                for (int i = 0; i < fpl.Controls.Count; i++)
+                {
+                    if (this.Controls.Find("fpl" + i, true).Length > 0)
+                    {
+                        ((ComboBox)this.Controls.Find("cbFilter" + i, true)[0]).DisplayMember = "name";
+                        ((ComboBox)this.Controls.Find("cbFilter" + i, true)[0]).DataSource = dt.Copy();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>

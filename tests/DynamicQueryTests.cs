@@ -107,6 +107,20 @@ namespace DynamicQuery.Tests
         }
 
         [Fact]
+        public void SupplierBoxesListTheSuppliersAndTheChosenOneIsQueried()
+        {
+            using (var form = Open())
+            {
+                var names = new[] { "东方五金公司", "南方建材有限公司", "北方物资公司", "西部电器厂" };
+                for (int i = 0; i < 4; i++)
+                    Assert.Equal(names, Listed(Find<ComboBox>(form, "cbFilter" + i)));
+                Find<ComboBox>(form, "cbSelect0").SelectedIndex = 2;
+                Find<ComboBox>(form, "cbFilter0").SelectedIndex = 1;
+                Assert.Equal("select * from InStoreBill_View   where   SupplierName like '%南方建材有限公司%' ", BuildSQL(form));
+            }
+        }
+
+        [Fact]
         public void QueryJoinsTheShownRowsClauses()
         {
             using (var form = Open())
