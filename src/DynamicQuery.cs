@@ -171,10 +171,10 @@ namespace DynamicQuery
                             {
                                 NullEren++; if (NullEren == 1) { sql.Append("  where  "); } else { if (NullEren > 1) { sql.Append(" and "); } }
 
-                                // Both ends are short date strings in the current culture, and
-                                // between includes both ends.
-                                sql.Append(string.Format(" {0} between '{1}' and '{2}' ", cb.SelectedValue.ToString().Trim(),
-                                    ((System.Windows.Forms.DateTimePicker)this.Controls.Find("dtp" + i + "Begin", true)[0]).Value.ToShortDateString(), ((System.Windows.Forms.DateTimePicker)this.Controls.Find("dtp" + i + "End", true)[0]).Value.ToShortDateString()));
+                                // Both ends are yyyyMMdd dates whatever the culture, and the
+                                // range runs from the start of the begin day to the end of the end day.
+                                sql.Append(string.Format(System.Globalization.CultureInfo.InvariantCulture, " {0} >= '{1:yyyyMMdd}' and {0} < '{2:yyyyMMdd}' ", cb.SelectedValue.ToString().Trim(),
+                                    ((System.Windows.Forms.DateTimePicker)this.Controls.Find("dtp" + i + "Begin", true)[0]).Value, ((System.Windows.Forms.DateTimePicker)this.Controls.Find("dtp" + i + "End", true)[0]).Value.AddDays(1)));
                             }
 
                         }

@@ -135,13 +135,12 @@ namespace DynamicQuery.Tests
                 Click(form, "toolStripButton4");
                 Find<ComboBox>(form, "cbSelect2").SelectedIndex = 4;
                 var begin = new DateTime(2026, 1, 2);
-                var end = new DateTime(2026, 3, 4);
+                var end = new DateTime(2026, 3, 4, 15, 30, 0);
                 Find<DateTimePicker>(form, "dtp2Begin").Value = begin;
                 Find<DateTimePicker>(form, "dtp2End").Value = end;
                 Find<ComboBox>(form, "cbSelect3").SelectedIndex = 3;
                 Find<TextBox>(form, "txtFilter3").Text = "hidden";
-                Assert.Equal("select * from InStoreBill_View   where   Code like '%O''K%'  and  time between '"
-                    + begin.ToShortDateString() + "' and '" + end.ToShortDateString() + "' ", BuildSQL(form));
+                Assert.Equal("select * from InStoreBill_View   where   Code like '%O''K%'  and  time >= '20260102' and time < '20260305' ", BuildSQL(form));
             }
         }
     }
