@@ -139,7 +139,7 @@ namespace DynamicQuery
                 sql.Append("select * from InStoreBill_View ");//查询的试图名称
                 // Counts the clauses appended so far, so the first gets "where" and each later one
                 // gets "and".
-                int NullEren = 0;
+                int clauseCount = 0;
                 // Relies on fpl holding exactly the rows fpl0..fpl3, so that a child index matches
                 // the number in each control name.
                 for (int i = 0; i < this.fpl.Controls.Count; i++)
@@ -155,7 +155,7 @@ namespace DynamicQuery
                             System.Windows.Forms.ComboBox cb = (System.Windows.Forms.ComboBox)this.Controls.Find("cbSelect" + i, true)[0];
                             if (this.Controls.Find("txtFilter" + i, true)[0].Visible)
                             {
-                                NullEren++; if (NullEren == 1) { sql.Append("  where  "); } else { if (NullEren > 1) { sql.Append(" and "); } }
+                                clauseCount++; if (clauseCount == 1) { sql.Append("  where  "); } else { if (clauseCount > 1) { sql.Append(" and "); } }
 
                                 // Single quotes are doubled before embedding. For example, the
                                 // text O'K on field 单据号 gives " Code like '%O''K%' ".
@@ -163,13 +163,13 @@ namespace DynamicQuery
                             }
                             else if (this.Controls.Find("cbFilter" + i, true)[0].Visible)
                             {
-                                NullEren++; if (NullEren == 1) { sql.Append("  where  "); } else { if (NullEren > 1) { sql.Append(" and "); } }
+                                clauseCount++; if (clauseCount == 1) { sql.Append("  where  "); } else { if (clauseCount > 1) { sql.Append(" and "); } }
 
                                 sql.Append(string.Format(" {0} like '%{1}%' ", cb.SelectedValue.ToString().Trim(), this.Controls.Find("cbFilter" + i, true)[0].Text.Trim().Replace("'", "''")));
                             }
                             else
                             {
-                                NullEren++; if (NullEren == 1) { sql.Append("  where  "); } else { if (NullEren > 1) { sql.Append(" and "); } }
+                                clauseCount++; if (clauseCount == 1) { sql.Append("  where  "); } else { if (clauseCount > 1) { sql.Append(" and "); } }
 
                                 // Both ends are yyyyMMdd dates whatever the culture, and the
                                 // range runs from the start of the begin day to the end of the end day.
