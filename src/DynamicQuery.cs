@@ -195,9 +195,9 @@ namespace DynamicQuery
         {
             // Each row is a display name and a key; the key is the value written into the SQL.
             System.Data.DataTable dt = new System.Data.DataTable();
-            System.Data.DataColumnCollection heard = dt.Columns;
-            heard.Add("name");
-            heard.Add("key");
+            System.Data.DataColumnCollection columns = dt.Columns;
+            columns.Add("name");
+            columns.Add("key");
             System.Data.DataRowCollection rows = dt.Rows;
             rows.Add("所有", "All");
             rows.Add("单据号", "Code");
@@ -233,8 +233,8 @@ namespace DynamicQuery
         {
             // Each row is a supplier name; the text chosen in cbFilter{i} is written into the SQL.
             System.Data.DataTable dt = new System.Data.DataTable();
-            System.Data.DataColumnCollection heard = dt.Columns;
-            heard.Add("name");
+            System.Data.DataColumnCollection columns = dt.Columns;
+            columns.Add("name");
             System.Data.DataRowCollection rows = dt.Rows;
             rows.Add("东方五金公司");
             rows.Add("南方建材有限公司");
