@@ -41,7 +41,7 @@ namespace DynamicQuery
             this.dtp1End = new System.Windows.Forms.DateTimePicker();
             this.btnQuery1 = new System.Windows.Forms.Button();
             this.txtFilter0 = new System.Windows.Forms.TextBox();
-            this.ww = new System.Windows.Forms.Label();
+            this.lblCondition = new System.Windows.Forms.Label();
             this.panel3 = new System.Windows.Forms.Panel();
             this.fpl = new System.Windows.Forms.FlowLayoutPanel();
             this.fpl0 = new System.Windows.Forms.FlowLayoutPanel();
@@ -275,16 +275,16 @@ namespace DynamicQuery
             this.txtFilter0.Size = new System.Drawing.Size(171, 21);
             this.txtFilter0.TabIndex = 0;
             // 
-            // ww
+            // lblCondition
             // 
-            this.ww.AutoSize = true;
-            this.ww.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.ww.Location = new System.Drawing.Point(3, 5);
-            this.ww.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
-            this.ww.Name = "ww";
-            this.ww.Size = new System.Drawing.Size(65, 12);
-            this.ww.TabIndex = 13;
-            this.ww.Text = "查询条件：";
+            this.lblCondition.AutoSize = true;
+            this.lblCondition.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblCondition.Location = new System.Drawing.Point(3, 5);
+            this.lblCondition.Margin = new System.Windows.Forms.Padding(3, 5, 3, 0);
+            this.lblCondition.Name = "lblCondition";
+            this.lblCondition.Size = new System.Drawing.Size(65, 12);
+            this.lblCondition.TabIndex = 13;
+            this.lblCondition.Text = "查询条件：";
             // 
             // panel3
             // 
@@ -314,7 +314,7 @@ namespace DynamicQuery
             // fpl0
             // 
             this.fpl0.AutoSize = true;
-            this.fpl0.Controls.Add(this.ww);
+            this.fpl0.Controls.Add(this.lblCondition);
             this.fpl0.Controls.Add(this.cbSelect0);
             this.fpl0.Controls.Add(this.flowLayoutPanel4);
             this.fpl0.Controls.Add(this.btnQuery1);
@@ -811,7 +811,7 @@ namespace DynamicQuery
         private System.Windows.Forms.DateTimePicker dtp1End;
         private System.Windows.Forms.Button btnQuery1;
         private System.Windows.Forms.TextBox txtFilter0;
-        private System.Windows.Forms.Label ww;
+        private System.Windows.Forms.Label lblCondition;
         private System.Windows.Forms.Panel panel3;
         private System.Windows.Forms.FlowLayoutPanel fpl;
         private System.Windows.Forms.FlowLayoutPanel fpl0;
